@@ -1,0 +1,26 @@
+using OpenCvSharp;
+using System;
+
+namespace ImageProcess
+{
+    public static class CamCV
+    {
+        public static byte[] BackSub(int Width, int Height, byte[] image )
+        {
+            try
+            {
+                Mat ibmp = new Mat(Height, Width, MatType.CV_8UC3, image);
+                Mat ibmp_gray = ibmp.EmptyClone();
+                Cv2.CvtColor(ibmp, ibmp_gray, ColorConversionCodes.RGB2GRAY);
+
+                return ibmp_gray.ToBytes();
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ControlServer
+{
+    public partial class App : Application
+    {
+    }
+}

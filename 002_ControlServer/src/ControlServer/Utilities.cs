@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using Microsoft.Win32;
+using ConfigPluginTypes;
+namespace ControlServer.Utils {
+	#region SYNCHRONIZATION
+	internal class configurationUnavailable : TimeoutException {
+		public configurationUnavailable() : base() {
+		}
+	}
+	internal class iniFileOwner : IDisposable {
+		protected ConfigFile.IIniFile file;
+		private void releaseFile() {
+			file = null;
+		}
+		protected virtual void Dispose(bool disposing) {
+			if (disposing) {
+				//dispose managed resources
+				file = null;
+			}
+		}
+		public void Dispose() {
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+	internal partial class iniFileLocker : iniFileOwner {
+		public ConfigFile.IIniFile op_MemberSelection() {
+			ConfigFile.IIniFile result = file;
+			return result;
+		}
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				try {
+					releaseLock();
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				base.Dispose(false);
+			}
+		}
+	}
+	internal partial class iniFileReader : iniFileOwner {
+		public ConfigFile.IIniFile op_MemberSelection() {
+			ConfigFile.IIniFile result = file;
+			return result;
+		}
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				try {
+					releaseReader();
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				base.Dispose(false);
+			}
+		}
+	}
+	#endregion
+}
