@@ -9,7 +9,7 @@ namespace ImageProcess
         {
             try
             {
-                Mat ibmp = new Mat(Height, Width, MatType.CV_8UC3, image);
+                Mat ibmp = Mat.FromPixelData(Height, Width, MatType.CV_8UC3, image);
                 Mat ibmp_gray = ibmp.EmptyClone();
                 Cv2.CvtColor(ibmp, ibmp_gray, ColorConversionCodes.RGB2GRAY);
 
