@@ -22,21 +22,6 @@ namespace ControlServer
 	/// </summary>
 	public partial class MainServiceThread : System.ComponentModel.Component
 	{
-		
-		enum base_steps {
-			start_step,
-			disp_step,
-			stop_step,
-			
-		};
-		enum task_steps {		
-			read_step,
-			disk_usage_step,
-			write_step,
-			monitoring_step,
-			idle_step
-			
-		};
 
 		private string prvDivideP1ByP2(int parSectoinCount,ArrayList parParameterList)
 		{	
@@ -132,7 +117,7 @@ namespace ControlServer
 			{
 				try
 				{
-					cp();
+					prvCleanupResources();
 				}
 				finally
 				{

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Collections;
-using DAFLIB;
+using DAFStub;
 using ConfigFile;
 using ConfigPluginTypes;
 

@@ -26,6 +26,11 @@ namespace ControlServer.Utils {
 		}
 	}
 	internal partial class iniFileLocker : iniFileOwner {
+		private void releaseLock() {
+			if (file != null) {
+				file.UnlockIniFile();
+			}
+		}
 		public ConfigFile.IIniFile op_MemberSelection() {
 			ConfigFile.IIniFile result = file;
 			return result;
@@ -44,6 +49,11 @@ namespace ControlServer.Utils {
 		}
 	}
 	internal partial class iniFileReader : iniFileOwner {
+		private void releaseReader() {
+			if (file != null) {
+				file.ReleaseInformationFromIniFile();
+			}
+		}
 		public ConfigFile.IIniFile op_MemberSelection() {
 			ConfigFile.IIniFile result = file;
 			return result;

@@ -140,6 +140,26 @@ namespace ControlServer {
 			}
 		}// end of prvPerformMonitoringStep
 
+		// the recordings of each line: its daily directories under its ChannelName in its StoragePath
+		private void prvPerformDiskUsageStep() {
+			Parameter_Info locStoragePath, locMbPerDay;
+			string locDirectory, locValue;
+			ExtSectionInfo locStorageSection = prvFindSection("storage paths");
+			foreach (ExtSectionInfo locExtSectionInfo in prvSectionList) {
+				if (locExtSectionInfo != null && String.Compare(locExtSectionInfo.pubSectionName, "Line") == 0) {
+					locStoragePath = prvFindParameter(locStorageSection.pubParamList, prvFindParameter(locExtSectionInfo.pubParamList, "StoragePath").pubParameterValue);
+					if (locStoragePath != null) {
+						locDirectory = Path.Combine(locStoragePath.pubParameterValue, prvFindParameter(locExtSectionInfo.pubParamList, "ChannelName").pubParameterValue);
+						locValue = prvIDirInfo.GetMegaBytesPerDay(ref locDirectory).ToString();
+						locMbPerDay = prvFindParameter(locExtSectionInfo.pubParamList, "MbPerDay");
+						locMbPerDay.pubParameterValue = locValue;
+						locMbPerDay.pubUpdatedParameterValue = locValue;
+					}
+				}
+			}
+			prvTaskStep = task_steps.idle_step;
+		}// end of prvPerformDiskUsageStep
+
 		private void prvPerformWriteStep() {
 		}
 

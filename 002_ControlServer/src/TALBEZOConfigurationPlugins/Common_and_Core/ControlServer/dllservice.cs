@@ -66,6 +66,12 @@ namespace ControlServer
 			this.dlgNewConfiguration = (ConfigPluginTypes.dlgNewConfigurationEvent) System.Delegate.Combine(this.dlgNewConfiguration, parDlgNewConfiguration);
 		}
 		
+		protected void raise_MainServiceThread1(ConfigPluginTypes.ConfigurationEventArgs parArgs) {
+			if (this.dlgNewConfiguration != null) {
+				this.dlgNewConfiguration(this, parArgs);
+			}
+		}
+		
 		public void add_MainServiceThread2(ConfigPluginTypes.dlgNewSettingsEvent parDlgNewSettings) {
 			this.dlgNewSettings = (ConfigPluginTypes.dlgNewSettingsEvent) System.Delegate.Combine(this.dlgNewSettings, parDlgNewSettings);
 		}
@@ -86,6 +92,8 @@ namespace ControlServer
 					string str = prvIniFilePath.Remove(prvIniFilePath.Length-8, 8);  // gets rid of "system32" to give C:\WINNT\
 					prvIniFilePath = str;  // remember C:\WINNT\ path
 					prvIniFilePath=str+m_iniFilename;
+				} else {
+					prvIniFilePath = m_iniFilename;  // no Windows folder: the working folder
 				}
 
 				prvWasRead=false;
