@@ -63,7 +63,7 @@ namespace DAFStub
 				return 0;
 			}
 			prvDAF = new XPathDocument(locFileName).CreateNavigator().SelectSingleNode("daf");
-			return prvCount("section");
+			return prvCount(prvDAF, "section");
 		}
 
 		// the n-th (from 0) element that the path selects, or null
@@ -75,9 +75,10 @@ namespace DAFStub
 			return parFrom.SelectSingleNode(parPath + "[" + (parNumber + 1).ToString() + "]");
 		}
 
-		private int prvCount(string parPath)
+		// how many elements the path selects
+		private int prvCount(XPathNavigator parFrom, string parPath)
 		{
-			return prvDAF == null ? 0 : prvDAF.Select(parPath).Count;
+			return parFrom == null ? 0 : parFrom.Select(parPath).Count;
 		}
 
 		// an attribute's text; null where it is absent
@@ -141,8 +142,7 @@ namespace DAFStub
 
 		public int GetParameterNumber(ref string parSectionName)
 		{
-			XPathNavigator locSection = prvSection(parSectionName);
-			return locSection == null ? 0 : locSection.Select("parameter").Count;
+			return prvCount(prvSection(parSectionName), "parameter");
 		}
 
 		public string GetParameterNameByNumber(ref string parSectionName, int parParameterNumber)
@@ -235,7 +235,7 @@ namespace DAFStub
 
 		public int GetDependenciesNumber()
 		{
-			return prvCount("dependency");
+			return prvCount(prvDAF, "dependency");
 		}
 
 		public string GetDependencyName(int parDependencyNumber)
@@ -265,8 +265,7 @@ namespace DAFStub
 
 		public int GetDependencyRange(int parDependencyNumber)
 		{
-			XPathNavigator locDependency = prvDependency(parDependencyNumber);
-			return locDependency == null ? 0 : locDependency.Select("parameter").Count;
+			return prvCount(prvDependency(parDependencyNumber), "parameter");
 		}
 
 		public string GetDependencySection(int parDependencyNumber, int parParameterNumber)
