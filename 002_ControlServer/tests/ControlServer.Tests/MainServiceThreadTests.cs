@@ -132,6 +132,7 @@ namespace ControlServer.Tests
 			Assert.Equal("425", server.pubGetParameterValue("system", "DialtoneFrequencyLo"));
 			Assert.Equal("3", server.pubGetParameterValue("Line02", "Gain"));
 			Assert.Equal("manual", server.pubGetParameterValue("Card", "Mode"));
+			Assert.Equal("Device Settings", server.pubGetParameterInfo(SectionIndex("system"), 0).pubParameterCategoryDesc);
 			Assert.NotNull(server.pubGetConfigurationID());
 		}
 

@@ -749,7 +749,7 @@ namespace ControlServer
 				counter2 = parParameterCount;
 				while(counter < prvLastParameterRange) {
 					pubGetParameter(parSectionCount, counter2).pubParameterCategory=parParamterCategory;
-					pubGetParameter(parSectionCount, counter2).pubParameterCategory=parParamterCategoryDesc;
+					pubGetParameter(parSectionCount, counter2).pubParameterCategoryDesc=parParamterCategoryDesc;
 					counter = counter + 1;
 					counter2 = counter2 + 1;
 				}						
