@@ -47,7 +47,7 @@ namespace ControlServer
             pubSetParameterName(0, 1, "Device");
             pubSetParameterDefaultStrValue(0, 1, "isa24an");
             pubSetParameterComment(0, 1, "This is the model of the WELLAVEX Logging Device attached to the computer");
-            pubSetValueRange(0, 1, 11);
+            pubSetValueRange(0, 1, 12);
             pubSetParameterType(0, 1, "predefined_string");
             pubSetPossibleValue(0, 1, 0, "isa24an");
             pubSetPossibleValue(0, 1, 1, "usb24an");
@@ -2253,7 +2253,7 @@ namespace ControlServer
                     pubSetParameterName(iter, 1, "Device");
                     pubSetParameterDefaultStrValue(iter, 1, "isa24an");
                     pubSetParameterComment(iter, 1, "This is the model of the WELLAVEX Logging Device attached to the computer");
-                    pubSetValueRange(iter, 1, 11);
+                    pubSetValueRange(iter, 1, 12);
                     pubSetParameterType(iter, 1, "predefined_string");
                     pubSetPossibleValue(iter, 1, 0, "isa24an");
                     pubSetPossibleValue(iter, 1, 1, "usb24an");

@@ -133,7 +133,27 @@ namespace ControlServer.Tests
 			Assert.Equal("3", server.pubGetParameterValue("Line02", "Gain"));
 			Assert.Equal("manual", server.pubGetParameterValue("Card", "Mode"));
 			Assert.Equal("Device Settings", server.pubGetParameterInfo(SectionIndex("system"), 0).pubParameterCategoryDesc);
+			Parameter_Info device = server.pubGetParameterInfo(SectionIndex("system"), 1);
+			Assert.Equal(device.pubParameterPossibleValue.Count, device.pubParameterRange);
 			Assert.NotNull(server.pubGetConfigurationID());
+		}
+
+		[Fact]
+		public void StopDuringTheStartEndsTheServer()
+		{
+			// no LineCount: the start step waits for it; no DAF, so no Line section
+			File.WriteAllText("logger.ini", Ini("LocalPath").Replace("LineCount=2\n", "").Replace(type, "none"));
+			server = new MainServiceThread();
+			server.pubStart();
+			Thread.Sleep(200);
+			Thread stop = new Thread(server.pubStop);
+			stop.IsBackground = true;
+			stop.Start();
+			bool stopped = stop.Join(15000);
+			// lets a start step that is still waiting end before Dispose stops the server again
+			File.WriteAllText("logger.ini", Ini("LocalPath"));
+			Thread.Sleep(1000);
+			Assert.True(stopped);
 		}
 
 		[Fact]

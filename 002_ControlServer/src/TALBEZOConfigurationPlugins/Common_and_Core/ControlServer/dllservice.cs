@@ -147,7 +147,7 @@ namespace ControlServer
 
 		public void pubStop() {
 			if (prvRun != 0) {
-				prvBaseStep=base_steps.stop_step;
+				lock (prvThread) prvBaseStep=base_steps.stop_step;
 				prvThread.Join();
 			}
 
@@ -904,7 +904,7 @@ namespace ControlServer
 				if (lLineCount == -1) {
 					Thread.Sleep(50);
 				}
-			} while (prvLineCount == -1);
+			} while (prvLineCount == -1 && prvBaseStep == base_steps.start_step);
 			prvSectionList.Clear();
 			// plugin to the internal sections
 			prvAddInternalSections();
@@ -928,7 +928,11 @@ namespace ControlServer
 				}
 			}
 			
-			prvBaseStep = base_steps.disp_step;
+			// a stop asked for meanwhile stands
+			lock (prvThread) {
+				if (prvBaseStep == base_steps.start_step)
+					prvBaseStep = base_steps.disp_step;
+			}
 			Module1.logmsg = false;
 		}
 
