@@ -30,7 +30,7 @@ namespace ControlServer
 		public static MainServiceThread pubMainServiceThread;
 		private string prvIniFilePath;
 		private const string m_iniFilename = "logger.ini";
-		private const int m_iniLockOk = 65536;
+		private const int m_iniLockOk = ConfigFile.CIniFileClass.INI_OK;
 		private int prvMonitoringInterval;
 		// State variables at the main level
 		private int prvRun;
@@ -207,7 +207,7 @@ namespace ControlServer
 			string sectionName2;
 			string paramashName;
 			string paramashName2;
-			string theFile = "logger.ini";
+			string theFile = m_iniFilename;
 			paramashName2 = null;
 			paramashName = null;
 			sectionName2 = null;
@@ -283,7 +283,7 @@ namespace ControlServer
 			string sectionName2;
 			string paramashName;
 			string paramashName2;
-			string theFile = "logger.ini";
+			string theFile = m_iniFilename;
 			paramashName2 = null;
 			paramashName = null;
 			sectionName2 = null;
@@ -362,7 +362,7 @@ namespace ControlServer
 			int count;
 			string sectionName;
 			string paramashName;
-			string theFile = "logger.ini";
+			string theFile = m_iniFilename;
 			paramashName = null;
 			sectionName = null;
 			count = parChangedParameters.Count;
@@ -887,7 +887,7 @@ namespace ControlServer
 			strSection = "system";
 			strKey = "device";
 			lpDefault = (string)"unknown";
-			strFile="logger.ini";
+			strFile=m_iniFilename;
 			buffer = new StringBuilder(1024);
 			Module1.GetPrivateProfileString(strSection, strKey, lpDefault, buffer, buffer.Capacity, strFile);
 			string deviceType = buffer.ToString();
@@ -897,7 +897,7 @@ namespace ControlServer
 				strSection = "system";
 				strKey = "LineCount";
 				lpDefault = (string)"-1";
-				strFile="logger.ini";
+				strFile=m_iniFilename;
 				Module1.GetPrivateProfileString(strSection, strKey, lpDefault, buffer, buffer.Capacity, strFile);
 				lLineCount = System.Convert.ToInt32(buffer.ToString());
 				prvLineCount = lLineCount;

@@ -25,12 +25,12 @@ namespace ControlServer {
 				prvTaskStep = task_steps.idle_step;
 				return false;
 			}
-			iniFileName = "logger.ini";
+			iniFileName = m_iniFilename;
 			locLastError = locIniFile.LoadInformationFromIniFile(ref iniFileName);
 			DateTime locLastWriteTime = File.GetLastWriteTime(prvIniFilePath);
 			prvLastReadTime = locLastWriteTime;
 			{
-				if (locLastError == 65536) {
+				if (locLastError == CIniFileClass.INI_OK) {
 					for (sectionNum = 0; sectionNum < prvSectionList.Count; sectionNum++) {
 						locExtSectionInfo = (ExtSectionInfo)prvSectionList[sectionNum];
 						if (locExtSectionInfo != null) {
@@ -70,7 +70,7 @@ namespace ControlServer {
 												int num = paramNum;
 												locParamtoAdd.pubParameterAlias = locParameter.pubParameterAlias + num.ToString("D2");
 												locIniFile.ReadFromIniFile(ref sectionName, ref locParamtoAdd.pubParameterName);
-												if (locIniFile.GetLastError() == 65536) {
+												if (locIniFile.GetLastError() == CIniFileClass.INI_OK) {
 													{
 														locParamList.Add(locParamtoAdd);
 													}
@@ -376,7 +376,7 @@ namespace ControlServer {
 					int locLastError = prvIniFile.GetLastError();
 					if (locParameter.pubFirstRead) {
 						locParameter.pubFirstRead = false;
-						if (locLastError != 65536) {
+						if (locLastError != CIniFileClass.INI_OK) {
 							locParameter.pubPresentInIniFile = false;
 							locNewValue = locParameter.pubParameterDefaultValue;
 							locParameter.pubParameterValue = locNewValue;
@@ -389,7 +389,7 @@ namespace ControlServer {
 						}
 					}
 					else {
-						if (locLastError != 65536) {
+						if (locLastError != CIniFileClass.INI_OK) {
 							if (String.Compare(locParameter.pubParameterValue, locParameter.pubParameterDefaultValue) != 0) {
 								locNewValue = locParameter.pubParameterDefaultValue;
 								locParameter.pubParameterValue = locNewValue;

@@ -2174,7 +2174,7 @@ namespace ControlServer
             string section = "system";
             string param = "DeviceTypeCount";
             string defaultValue = "1";
-            string fileName = "logger.ini";
+            string fileName = m_iniFilename;
             System.Text.StringBuilder retValue =
                 new System.Text.StringBuilder(1024);
             Module1.GetPrivateProfileString(section, param,
