@@ -466,15 +466,15 @@ namespace ControlServer
 	  
 	  if(name != null && prvFindDependency(name)  == null) 
 	  { 
-        ConfigPluginTypes.Dependency_Info section = new ConfigPluginTypes.Dependency_Info(); 
+        ConfigPluginTypes.Dependency_Info dependency = new ConfigPluginTypes.Dependency_Info(); 
 	  
-		section.pubDependencyName = name; 
-		section.pubSectionName = prvIDAFManager.GetDependentSection(parDependencyNumber); 
-		section.pubParameterName = 
+		dependency.pubDependencyName = name; 
+		dependency.pubSectionName = prvIDAFManager.GetDependentSection(parDependencyNumber); 
+		dependency.pubParameterName = 
 		prvIDAFManager.GetDependentParameter(parDependencyNumber); 
-		section.pubDependencyFormula = 
+		dependency.pubDependencyFormula = 
 		prvIDAFManager.GetDependencyFormula(parDependencyNumber); 
-		section.pubDependencyValue = 
+		dependency.pubDependencyValue = 
 		prvIDAFManager.GetDependencyValue(parDependencyNumber); 
 
 		int i = 0; 
@@ -491,18 +491,18 @@ namespace ControlServer
 				param.pubParameterName = 
 				prvIDAFManager.GetDependencyParameter(parDependencyNumber, i); 
 		    
-				section.pubParameterList.Add(param); 
-				section.pubConstantStringList.Add 
+				dependency.pubParameterList.Add(param); 
+				dependency.pubConstantStringList.Add 
 				(prvIDAFManager.GetDependencyStringConstant(parDependencyNumber, i)); 
 		    
 				i = i + 1;
 		}while(i < paramNum); 
 		} 
 
-		section.pubConstantStringList.Add 
+		dependency.pubConstantStringList.Add 
 		(prvIDAFManager.GetDependencyStringConstant(parDependencyNumber, i)); 
 	      
-		prvDependencyList.Add(section); 
+		prvDependencyList.Add(dependency); 
 	  }
       }
        

@@ -205,11 +205,11 @@ namespace ControlServer
 			int count;
 			string sectionName;
 			string sectionName2;
-			string paramashName;
-			string paramashName2;
+			string parameterName;
+			string parameterName2;
 			string theFile = m_iniFilename;
-			paramashName2 = null;
-			paramashName = null;
+			parameterName2 = null;
+			parameterName = null;
 			sectionName2 = null;
 			sectionName = null;
 			ConfigPluginTypes.Parameter_Value dependParameterInfo;
@@ -240,25 +240,25 @@ namespace ControlServer
 						
 						dependParameterInfo = (ConfigPluginTypes.Parameter_Value)changedParameters[loopCounter];
 						dependSectionInfo = (ExtSectionInfo)prvSectionList[dependParameterInfo.pubSectionCount];
-						paramashName2 = ((ConfigPluginTypes.Parameter_Info)dependSectionInfo.pubParamList[dependParameterInfo.pubParameterCount]).pubParameterName;
+						parameterName2 = ((ConfigPluginTypes.Parameter_Info)dependSectionInfo.pubParamList[dependParameterInfo.pubParameterCount]).pubParameterName;
 						if (string.Compare(dependSectionInfo.pubSectionType, "indexable") == 0) {
 							sectionName2 = dependSectionInfo.pubSectionName + (dependSectionInfo.pubIndexableSectionCount+1).ToString("D2");
 						} else {
 							sectionName2 = dependSectionInfo.pubSectionName;
 						}
-						iniFile.WriteToIniFile(ref sectionName2, ref paramashName2, ref dependParameterInfo.pubParameterValue);
+						iniFile.WriteToIniFile(ref sectionName2, ref parameterName2, ref dependParameterInfo.pubParameterValue);
 						}							
 					}
 
 				// Write to the change to the ini-file 
 				ExtSectionInfo sectionInfo = (ExtSectionInfo)prvSectionList[parSectionNumber];
-				paramashName = ((ConfigPluginTypes.Parameter_Info)(sectionInfo.pubParamList[parParameterNumber])).pubParameterName;
+				parameterName = ((ConfigPluginTypes.Parameter_Info)(sectionInfo.pubParamList[parParameterNumber])).pubParameterName;
 				if (string.Compare(sectionInfo.pubSectionType, "indexable") == 0) {
 					sectionName = sectionInfo.pubSectionName + (sectionInfo.pubIndexableSectionCount+1).ToString("D2");
 				} else {
 					sectionName = sectionInfo.pubSectionName;
 				}
-				iniFile.WriteToIniFile(ref sectionName, ref paramashName, ref parValue);
+				iniFile.WriteToIniFile(ref sectionName, ref parameterName, ref parValue);
 				iniFile.UnlockIniFile();
 				return true;
 			}
@@ -281,11 +281,11 @@ namespace ControlServer
 			ConfigPluginTypes.Parameter_Info parameterConfInfo2;
 			string sectionName;
 			string sectionName2;
-			string paramashName;
-			string paramashName2;
+			string parameterName;
+			string parameterName2;
 			string theFile = m_iniFilename;
-			paramashName2 = null;
-			paramashName = null;
+			parameterName2 = null;
+			parameterName = null;
 			sectionName2 = null;
 			sectionName = null;
 			count = parChangedParameters.Count;
@@ -325,13 +325,13 @@ namespace ControlServer
 						ExtSectionInfo dependSectionInfo = (ExtSectionInfo)prvSectionList[dependParameterInfo.pubSectionCount];
 						parameterConfInfo2 = (ConfigPluginTypes.Parameter_Info)dependSectionInfo.pubParamList[dependParameterInfo.pubParameterCount];
 						parameterConfInfo2.pubParameterValue = dependParameterInfo.pubParameterValue;
-						paramashName2 = parameterConfInfo2.pubParameterName;
+						parameterName2 = parameterConfInfo2.pubParameterName;
 						if (string.Compare(dependSectionInfo.pubSectionType, "indexable") == 0) {
 							sectionName2 = dependSectionInfo.pubSectionName + (dependSectionInfo.pubIndexableSectionCount+1).ToString("D2");
 						} else {
 							sectionName2 = dependSectionInfo.pubSectionName;
 						}
-						iniFile.WriteToIniFile(ref sectionName2, ref paramashName2, ref dependParameterInfo.pubParameterValue);
+						iniFile.WriteToIniFile(ref sectionName2, ref parameterName2, ref dependParameterInfo.pubParameterValue);
 						}							
 					}
 				// Write parameters changed to IniFile
@@ -339,13 +339,13 @@ namespace ControlServer
 				{
 					dependParameterInfo2 = (ConfigPluginTypes.Parameter_Value)parChangedParameters[n];
 					sectionInfo = (ExtSectionInfo)prvSectionList[dependParameterInfo2.pubSectionCount];
-					paramashName = ((ConfigPluginTypes.Parameter_Info)sectionInfo.pubParamList[dependParameterInfo2.pubParameterCount]).pubParameterName;
+					parameterName = ((ConfigPluginTypes.Parameter_Info)sectionInfo.pubParamList[dependParameterInfo2.pubParameterCount]).pubParameterName;
 					if (string.Compare(sectionInfo.pubSectionType, "indexable") == 0) {
 						sectionName = sectionInfo.pubSectionName + (sectionInfo.pubIndexableSectionCount+1).ToString("D2");
 					} else {
 						sectionName = sectionInfo.pubSectionName;
 					}
-					iniFile.WriteToIniFile(ref sectionName, ref paramashName, ref dependParameterInfo2.pubParameterValue);
+					iniFile.WriteToIniFile(ref sectionName, ref parameterName, ref dependParameterInfo2.pubParameterValue);
 				}
 				iniFile.UnlockIniFile();
 				return true;
@@ -361,9 +361,9 @@ namespace ControlServer
 			ExtSectionInfo sectionInfo;
 			int count;
 			string sectionName;
-			string paramashName;
+			string parameterName;
 			string theFile = m_iniFilename;
-			paramashName = null;
+			parameterName = null;
 			sectionName = null;
 			count = parChangedParameters.Count;
 							
@@ -376,17 +376,17 @@ namespace ControlServer
 				// Write parameters changed to IniFile
 				for (loopCounter = 0;loopCounter < count; loopCounter++) {
 					parameterInfo = (ConfigPluginTypes.Parameter_Value1)parChangedParameters[loopCounter];
-					paramashName = parameterInfo.pubParameterName;
+					parameterName = parameterInfo.pubParameterName;
 					sectionName = parameterInfo.pubSectionName;
 					// find this section
 					sectionInfo = prvFindSectionUsingFullName(sectionName);
 					// find this parameter
 					if (sectionInfo != null) {
-						parameterConfInfo = prvFindParameter(sectionInfo.pubParamList, paramashName);
+						parameterConfInfo = prvFindParameter(sectionInfo.pubParamList, parameterName);
 						// Write to the change to the ini-file 
 						if (parameterConfInfo != null) {
 							parameterConfInfo.pubParameterValue=parameterInfo.pubParameterValue;
-							iniFile.WriteToIniFile(ref sectionName, ref paramashName, ref parameterInfo.pubParameterValue);
+							iniFile.WriteToIniFile(ref sectionName, ref parameterName, ref parameterInfo.pubParameterValue);
 						}
 					}
 				}
@@ -468,12 +468,12 @@ namespace ControlServer
 
 		public void pubAddDependency(int parDependencyCount, string parDependencyName, string parSectionName, string parParameterName, string parDependencyFormula)
 		{
-			ConfigPluginTypes.Dependency_Info dependsAll = new ConfigPluginTypes.Dependency_Info();
-			dependsAll.pubDependencyName=parDependencyName;
-			dependsAll.pubSectionName=parSectionName;
-			dependsAll.pubParameterName=parParameterName;
-			dependsAll.pubDependencyFormula=parDependencyFormula;
-			prvDependencyList.Add(dependsAll);
+			ConfigPluginTypes.Dependency_Info dependency = new ConfigPluginTypes.Dependency_Info();
+			dependency.pubDependencyName=parDependencyName;
+			dependency.pubSectionName=parSectionName;
+			dependency.pubParameterName=parParameterName;
+			dependency.pubDependencyFormula=parDependencyFormula;
+			prvDependencyList.Add(dependency);
 		}
 
 		public void pubSetDependencyValue(int parDependencyCount, string parValue)
@@ -483,11 +483,11 @@ namespace ControlServer
 
 		public void pubSetDependencyParameter(int parDependencyCount, int parCount, string parSectionName, string parParameterName)
 		{
-			ConfigPluginTypes.Dependency_Info dependsAll = (ConfigPluginTypes.Dependency_Info)(prvDependencyList[parDependencyCount]);
+			ConfigPluginTypes.Dependency_Info dependency = (ConfigPluginTypes.Dependency_Info)(prvDependencyList[parDependencyCount]);
 			ConfigPluginTypes.Parameter_FullName parameter = new ConfigPluginTypes.Parameter_FullName();
 			parameter.pubSectionName=parSectionName;
 			parameter.pubParameterName=parParameterName;
-			dependsAll.pubParameterList.Add(parameter);
+			dependency.pubParameterList.Add(parameter);
 		}
 
 		public void pubSetDependencyStringConstant(int parDependencyCount, int parCount, string parConstantStringList)
