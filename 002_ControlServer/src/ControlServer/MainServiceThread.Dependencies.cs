@@ -570,7 +570,7 @@ namespace ControlServer
 				dependencyCount < prvDependencyList.Count; 
 				dependencyCount = dependencyCount + 1) 
 			{ 
-				dependency = (ConfigPluginTypes.Dependency_Info)pubGetDependency_Info(dependencyCount); 
+				dependency = pubGetDependency_Info(dependencyCount); 
 		
 
 				// for all parameters in the dependency 
@@ -784,11 +784,9 @@ namespace ControlServer
             { 
                 int valueP1 = int.Parse(parInfoP1.pubGetUpdatedParameterValue()); 
                 int valueP2;
-                int ret;        
                 valueP2 = int.Parse(
                     parInfoP2.pubGetUpdatedParameterValue()) * valueP1; 
-                ret = valueP2; 
-                return (ret.ToString()); 
+                return valueP2.ToString(); 
             } 
             else 
             { 
@@ -807,10 +805,9 @@ namespace ControlServer
 	/// <returns>String number.</returns> 
 	private string prvGetValueByDefault(int parSectoinCount, ArrayList parParameterList) 
 	{ 
-		bool flag = true;
 		Parameter_Info parInfoP1 = prvGetParameter_Info(
 		              parSectoinCount, (ConfigPluginTypes.Parameter_FullName)parParameterList[0]);
-		if( parInfoP1.pubPresentInIniFile != flag )
+		if( !parInfoP1.pubPresentInIniFile )
 		{
 			return (parInfoP1.pubGetUpdatedParameterValue());
 		}

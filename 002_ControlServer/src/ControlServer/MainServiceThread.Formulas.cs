@@ -26,7 +26,6 @@ namespace ControlServer
 		private string prvDivideP1ByP2(int parSectoinCount,ArrayList parParameterList)
 		{	
 			Parameter_FullName paramFullName; 
-			string  temp_str;
 			Parameter_Info paramInfo1,paramInfo2;
 
 			paramFullName = (Parameter_FullName)parParameterList[0];
@@ -50,8 +49,7 @@ namespace ControlServer
 
 					int result = par1/par2;
 
-					temp_str = result.ToString();
-					return temp_str;
+					return result.ToString();
 
 				}
 			}
@@ -105,9 +103,7 @@ namespace ControlServer
 	
 		private string prvUnknownFormula(int parSectoinCount,string parSectionName,string parParameterName)
 		{
-			int sect_count = parSectoinCount;
-			
-			Trace.WriteLine("warning prvUnknownFormula:" + parSectionName + parParameterName +"section count" + sect_count.ToString());
+			Trace.WriteLine("warning prvUnknownFormula:" + parSectionName + parParameterName +"section count" + parSectoinCount.ToString());
 			return null;
 		}
 

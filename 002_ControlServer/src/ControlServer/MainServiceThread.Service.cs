@@ -90,7 +90,6 @@ namespace ControlServer
 				prvIniFilePath = Environment.GetFolderPath(Environment.SpecialFolder.System);  // gets C:\WINNT\system32\
 				if (prvIniFilePath != null && prvIniFilePath.Length >= 8) {
 					string str = prvIniFilePath.Remove(prvIniFilePath.Length-8, 8);  // gets rid of "system32" to give C:\WINNT\
-					prvIniFilePath = str;  // remember C:\WINNT\ path
 					prvIniFilePath=str+m_iniFilename;
 				} else {
 					prvIniFilePath = m_iniFilename;  // no Windows folder: the working folder
@@ -106,16 +105,11 @@ namespace ControlServer
 				prvDependencyList = new ArrayList();
 
 				// Create connection to DAF and DiskStat
-				IDAFManager idafManager = new DAFStub.CDAFManagerClass();
-				prvIDAFManager = idafManager;
-				DirStat.IDirInfo IdirInfo = new DirStat.DirMonClass();
-				prvIDirInfo = IdirInfo;
+				prvIDAFManager = new DAFStub.CDAFManagerClass();
+				prvIDirInfo = new DirStat.DirMonClass();
 
-				DateTime currentTime = DateTime.Now;
-				DateTime readTime = currentTime.AddSeconds(prvMonitoringInterval);
-				prvNextMonitoringTime = readTime;
-				DateTime diskUsageCheckTime = DateTime.Today;
-				prvNextDiskUsageTime = diskUsageCheckTime;
+				prvNextMonitoringTime = DateTime.Now.AddSeconds(prvMonitoringInterval);
+				prvNextDiskUsageTime = DateTime.Today;
 
 				// No initial configuration selected
 				this.dlgNewConfiguration = null;
@@ -140,9 +134,8 @@ namespace ControlServer
 			prvBaseStep=base_steps.start_step;
 			prvTaskStep=task_steps.read_step;
 			prvRun = 1;
-			Thread t = new Thread(new ThreadStart(prvThreadProc));
-			prvThread = t;
-			t.Start();
+			prvThread = new Thread(new ThreadStart(prvThreadProc));
+			prvThread.Start();
 		}
 
 		public void pubStop() {
@@ -158,9 +151,8 @@ namespace ControlServer
 		/// </summary>
 		/// <returns></returns>
 		public int pubGetSectionNumber() {
-			ArrayList sectionList = prvSectionList;
-			if (sectionList != null) {
-				return sectionList.Count;
+			if (prvSectionList != null) {
+				return prvSectionList.Count;
 			} else {
 				return 0;
 			}
@@ -267,7 +259,6 @@ namespace ControlServer
 		
 		public bool pubSetParameterValues(ArrayList parChangedParameters) {
 			ConfigPluginTypes.Parameter_Value dependParameterInfo;
-			ArrayList changedParameters;
 			ExtSectionInfo sectionInfo;
 			ConfigFile.IIniFile iniFile;
 			int counter3;
@@ -402,7 +393,7 @@ namespace ControlServer
 			if (sectionInfo != null) {
 				con = prvFindParameter(sectionInfo.pubParamList, parParameterName);
 				if (con != null) {
-					return (string)(con.pubParameterValue);
+					return con.pubParameterValue;
 				} else {
 					return null;
 				}
@@ -430,9 +421,8 @@ namespace ControlServer
 		}
 
 		public int pubGetDependencyNumber() {
-			ArrayList dependencyList = prvDependencyList;
-			if (dependencyList != null) {
-				return dependencyList.Count;
+			if (prvDependencyList != null) {
+				return prvDependencyList.Count;
 			} else {
 				return 0;
 			}
@@ -635,9 +625,7 @@ namespace ControlServer
 
 		public string pubGetPossibleValue(int parSectionCount, int parParameterCount, int parEnumCount)
 		{
-			ConfigPluginTypes.Parameter_Info con;
-			con = pubGetParameter(parSectionCount, parParameterCount);
-			return (string)(con.pubParameterPossibleValue[parEnumCount]);
+			return (string)(pubGetParameter(parSectionCount, parParameterCount).pubParameterPossibleValue[parEnumCount]);
 		}
 
 		public void pubSetValueRange(int parSectionCount, int parParameterCount, int parEnumRange)
@@ -840,18 +828,13 @@ namespace ControlServer
 		}
 		private void prvDispatchBaseMessageStep() {
 			if (prvTaskStep == task_steps.idle_step) {
-				DateTime readTime;
-				DateTime diskUsageCheckTime;
-				
 				DateTime currentTime = DateTime.Now;
 				if (DateTime.Compare(prvNextMonitoringTime, currentTime) < 0) {
 					prvTaskStep = task_steps.monitoring_step;
-					readTime = currentTime.AddSeconds((double)prvMonitoringInterval);
-					prvNextMonitoringTime=readTime;
+					prvNextMonitoringTime=currentTime.AddSeconds(prvMonitoringInterval);
 				} else if (DateTime.Compare(prvNextDiskUsageTime, currentTime) < 0) {
 					prvTaskStep = task_steps.disk_usage_step;
-					diskUsageCheckTime = currentTime.AddDays(1);
-					prvNextDiskUsageTime=diskUsageCheckTime;
+					prvNextDiskUsageTime=currentTime.AddDays(1);
 				}
 			}
 		}
@@ -882,11 +865,9 @@ namespace ControlServer
 			string strKey;
 			string strSection;
 			string strFile;
-
-			int lLineCount;
 			strSection = "system";
 			strKey = "device";
-			lpDefault = (string)"unknown";
+			lpDefault = "unknown";
 			strFile=m_iniFilename;
 			buffer = new StringBuilder(1024);
 			Module1.GetPrivateProfileString(strSection, strKey, lpDefault, buffer, buffer.Capacity, strFile);
@@ -896,12 +877,11 @@ namespace ControlServer
 			{
 				strSection = "system";
 				strKey = "LineCount";
-				lpDefault = (string)"-1";
+				lpDefault = "-1";
 				strFile=m_iniFilename;
 				Module1.GetPrivateProfileString(strSection, strKey, lpDefault, buffer, buffer.Capacity, strFile);
-				lLineCount = System.Convert.ToInt32(buffer.ToString());
-				prvLineCount = lLineCount;
-				if (lLineCount == -1) {
+				prvLineCount = System.Convert.ToInt32(buffer.ToString());
+				if (prvLineCount == -1) {
 					Thread.Sleep(50);
 				}
 			} while (prvLineCount == -1 && prvBaseStep == base_steps.start_step);
@@ -919,9 +899,8 @@ namespace ControlServer
 
 			prvAddInternalDependency();
 
-			DAFStub.IDAFManager iDAFManager = prvIDAFManager;
-			if (iDAFManager != null) {
-				noOfFormulas = iDAFManager.GetDependenciesNumber();
+			if (prvIDAFManager != null) {
+				noOfFormulas = prvIDAFManager.GetDependenciesNumber();
 				if (noOfFormulas > 0) {
 					for (counter = 0; counter <= noOfFormulas - 1; counter++)
 						prvAddDAFDependency(counter);

@@ -16,7 +16,7 @@ namespace ControlServer {
 			int locParsCount, paramNum, sectionNum, locLastError;
 			Parameter_Info locParameter, locParamtoAdd;
 			ConfigurationEventArgs locChEvArgs;
-			string sectionName, currentConfigurationID;
+			string sectionName;
 			string optionName, iniFileName = null;
 			sectionName = null;
 			prvResetChangeArray();
@@ -27,8 +27,7 @@ namespace ControlServer {
 			}
 			iniFileName = m_iniFilename;
 			locLastError = locIniFile.LoadInformationFromIniFile(ref iniFileName);
-			DateTime locLastWriteTime = File.GetLastWriteTime(prvIniFilePath);
-			prvLastReadTime = locLastWriteTime;
+			prvLastReadTime = File.GetLastWriteTime(prvIniFilePath);
 			{
 				if (locLastError == CIniFileClass.INI_OK) {
 					for (sectionNum = 0; sectionNum < prvSectionList.Count; sectionNum++) {
@@ -50,7 +49,6 @@ namespace ControlServer {
 								bool locSameParameters = false;
 								if(locParsCount == locParamList.Count) {
 									for(paramNum = 0; paramNum < locParsCount; ++paramNum) {
-										object locNumObj = (Parameter_Info)locParamList[paramNum];
 										optionName = locIniFile.GetParameterName(ref sectionName, paramNum);											
 										if(prvFindParameter(locParamList, optionName) == null) break;
 									}
@@ -67,8 +65,7 @@ namespace ControlServer {
 											optionName = locIniFile.GetParameterName(ref sectionName, paramNum);
 											if (String.Compare(locParameter.pubParameterName, optionName) != 0) {
 												locParamtoAdd.pubParameterName = optionName;
-												int num = paramNum;
-												locParamtoAdd.pubParameterAlias = locParameter.pubParameterAlias + num.ToString("D2");
+												locParamtoAdd.pubParameterAlias = locParameter.pubParameterAlias + paramNum.ToString("D2");
 												locIniFile.ReadFromIniFile(ref sectionName, ref locParamtoAdd.pubParameterName);
 												if (locIniFile.GetLastError() == CIniFileClass.INI_OK) {
 													{
@@ -95,9 +92,8 @@ namespace ControlServer {
 					if(prvChangeArray.Count > 0) {
 						locChEvArgs = new ConfigurationEventArgs();
 						locChEvArgs.pubPreviousConfigurationID = prvCurrentConfigurationID;
-						currentConfigurationID = prvComputeTimeStamp();
-						prvCurrentConfigurationID = currentConfigurationID;
-						locChEvArgs.pubNewConfigurationID = currentConfigurationID;
+						prvCurrentConfigurationID = prvComputeTimeStamp();
+						locChEvArgs.pubNewConfigurationID = prvCurrentConfigurationID;
 						locChEvArgs.parChangedParameters = prvChangeArray;
 						this.raise_MainServiceThread1(locChEvArgs);
 					}
@@ -116,8 +112,6 @@ namespace ControlServer {
 
 		private void prvPerformMonitoringStep() {
 			ConfigurationEventArgs configEventArg;
-			int locTempInt;
-			DateTime locDate, locTempDateTime;
 			DateTime locLastWriteTime = File.GetLastWriteTime(prvIniFilePath);
 			if (DateTime.Compare(prvLastReadTime, locLastWriteTime) < 0) {
 				prvTaskStep = task_steps.read_step;
@@ -125,12 +119,9 @@ namespace ControlServer {
 			else {
 				prvTaskStep = task_steps.idle_step;
 			}
-			locDate = DateTime.Now;
-			locTempDateTime = locDate.AddSeconds(prvMonitoringInterval);
-			prvNextMonitoringTime = locTempDateTime;
-			locTempInt = prvCountOfMonitoring + 1;
-			prvCountOfMonitoring = locTempInt;
-			if (locTempInt >= 30) {
+			prvNextMonitoringTime = DateTime.Now.AddSeconds(prvMonitoringInterval);
+			prvCountOfMonitoring = prvCountOfMonitoring + 1;
+			if (prvCountOfMonitoring >= 30) {
 				configEventArg = new ConfigurationEventArgs();
 				configEventArg.pubPreviousConfigurationID = "";
 				configEventArg.pubNewConfigurationID = "";
@@ -534,7 +525,6 @@ namespace ControlServer {
         // finds section in list prvSectionList with parameters "parSectionName" and "parIndexableSectionCount" returns index of the location
 		private int prvFindIndexableSectionIndex(string parSectionName, int parIndexableSectionCount) {
 			ExtSectionInfo locExtSectionInfo;
-			IEnumerator locEnumerator = prvSectionList.GetEnumerator();
 			int locCount = prvSectionList.Count;
 			for (int currentCount = 0; currentCount < locCount; currentCount++) {
 				locExtSectionInfo = (ExtSectionInfo)prvSectionList[currentCount];
