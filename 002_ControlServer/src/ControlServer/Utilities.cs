@@ -32,8 +32,7 @@ namespace ControlServer.Utils {
 			}
 		}
 		public ConfigFile.IIniFile op_MemberSelection() {
-			ConfigFile.IIniFile result = file;
-			return result;
+			return file;
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing) {
@@ -55,8 +54,7 @@ namespace ControlServer.Utils {
 			}
 		}
 		public ConfigFile.IIniFile op_MemberSelection() {
-			ConfigFile.IIniFile result = file;
-			return result;
+			return file;
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing) {
