@@ -884,7 +884,7 @@ namespace ControlServer
 				if (prvLineCount == -1) {
 					Thread.Sleep(50);
 				}
-			} while (prvLineCount == -1 && prvBaseStep == base_steps.start_step);
+			} while (prvLineCount == -1 && prvBaseStep == base_steps.start_step && prvRun != 0);
 			prvSectionList.Clear();
 			// plugin to the internal sections
 			prvAddInternalSections();

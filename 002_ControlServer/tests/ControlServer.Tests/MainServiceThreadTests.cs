@@ -145,11 +145,17 @@ namespace ControlServer.Tests
 			File.WriteAllText("logger.ini", Ini("LocalPath").Replace("LineCount=2\n", "").Replace(type, "none"));
 			server = new MainServiceThread();
 			server.pubStart();
+			// Dispose alone stops a server too
+			MainServiceThread disposed = new MainServiceThread();
+			disposed.pubStart();
 			Thread.Sleep(200);
 			Thread stop = new Thread(server.pubStop);
 			stop.IsBackground = true;
 			stop.Start();
-			bool stopped = stop.Join(15000);
+			Thread dispose = new Thread(disposed.Dispose);
+			dispose.IsBackground = true;
+			dispose.Start();
+			bool stopped = stop.Join(15000) && dispose.Join(15000);
 			// lets a start step that is still waiting end before Dispose stops the server again
 			File.WriteAllText("logger.ini", Ini("LocalPath"));
 			Thread.Sleep(1000);
