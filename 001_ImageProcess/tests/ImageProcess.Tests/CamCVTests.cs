@@ -38,6 +38,7 @@ namespace ImageProcess.Tests
         public void BackSubReturnsNullForMissingBuffer()
         {
             Assert.Null(CamCV.BackSub(2, 2, null));
+            Assert.Null(CamCV.BackSub(3, 2, new byte[5]));
         }
     }
 }
